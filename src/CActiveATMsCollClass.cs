@@ -1,0 +1,24 @@
+namespace ATCenterProxy.interop {
+    using System;
+    using System.Runtime.InteropServices;
+    
+    
+    /// <summary>
+    /// This is the CLSID used for creation. Keep it in sync with the registered component.
+    /// </summary>
+    [Guid(@"015D8195-5CB6-4BF0-B1B9-B723007151A7")]
+    [ComSourceInterfaces("ATCenterProxy.interop.ITC_ListItemsChanged\0ATCenterProxy.interop.ITC_ItemsChanged\0\0")]
+    [ClassInterface(ClassInterfaceType.None)]
+    [ComImport()]
+    public class CActiveATMsCollClass : ITC_ActiveATMsList, CActiveATMsColl, ITC_ListItemsChanged_Event, ITC_PositionListFilter, ITC_Clearable, ITC_ItemContent, ITC_ItemsChanged_Event {
+        /// <summary>
+        /// Apply and ApplySync come from ITC_PositionListFilter and are carried out by the COM
+        /// object.
+        /// </summary>
+        public virtual extern void Apply();
+        
+        public virtual extern void ApplySync();
+        
+        public virtual extern void Clear();
+    }
+}

@@ -1,0 +1,25 @@
+namespace ATCenterProxy.interop {
+    using System;
+    using System.Runtime.InteropServices;
+    
+    
+    /// <summary>
+    /// This is the CLSID used for creation. Each list-like filter class has its own CLSID.
+    /// </summary>
+    [Guid(@"82814476-AB56-49F3-843B-5290FE240DBD")]
+    [ComSourceInterfaces("ATCenterProxy.interop.ITC_ListItemsChanged\0ATCenterProxy.interop.ITC_ItemsChanged\0\0")]
+    [ClassInterface(ClassInterfaceType.None)]
+    [ComImport()]
+    public class CListLikeFilterAccountsClass : ITC_ListLikeFilterContent, CListLikeFilterAccounts, ITC_ListItemsChanged_Event, ITC_ListLikeFilter, ITC_ItemsChanged_Event {
+        /// <summary>
+        /// Val is marshalled as a VARIANT, so any VARIANT-compatible value can be passed.
+        /// </summary>
+        public virtual extern bool IsDefault([In()] [MarshalAs(UnmanagedType.Struct)] object Val);
+        
+        public virtual extern void SetCurrentAsDefault();
+        
+        public virtual extern void ResetEmptyFilter2Default([In()] bool _val);
+        
+        public virtual extern void SetAvoidDead([In()] bool _val);
+    }
+}

@@ -1,0 +1,26 @@
+namespace ATCenterProxy.interop {
+    using System;
+    using System.Runtime.InteropServices;
+    
+    
+    /// <summary>
+    /// This is the CLSID used for creation. It must not change while the registered component keeps
+    /// it.
+    /// </summary>
+    [Guid(@"46ED66F1-3C56-43FC-B27B-97F753AB3EBC")]
+    [ComSourceInterfaces("ATCenterProxy.interop.ITC_ListItemsChanged\0ATCenterProxy.interop.ITC_ItemsChanged\0\0")]
+    [ClassInterface(ClassInterfaceType.None)]
+    [ComImport()]
+    public class CListLikeFilterMaskIntClass : ITC_ListLikeFilterContent, CListLikeFilterMaskInt, ITC_ListItemsChanged_Event, ITC_ListLikeFilter, ITC_ItemsChanged_Event {
+        /// <summary>
+        /// Val is marshalled as a VARIANT, so any VARIANT-compatible value can be passed.
+        /// </summary>
+        public virtual extern bool IsDefault([In()] [MarshalAs(UnmanagedType.Struct)] object Val);
+        
+        public virtual extern void SetCurrentAsDefault();
+        
+        public virtual extern void ResetEmptyFilter2Default([In()] bool _val);
+        
+        public virtual extern void SetAvoidDead([In()] bool _val);
+    }
+}

@@ -1,0 +1,26 @@
+namespace ATCenterProxy.interop {
+    using System;
+    using System.Runtime.InteropServices;
+    
+    
+    /// <summary>
+    /// This is the CLSID used for creation. It must not change while the registered component keeps
+    /// it.
+    /// </summary>
+    [Guid(@"9AB0EC89-4760-4439-A6F0-4A07854ED351")]
+    [ComSourceInterfaces("ATCenterProxy.interop.ITC_ListItemsChanged\0ATCenterProxy.interop.ITC_ItemsChanged\0\0")]
+    [ClassInterface(ClassInterfaceType.None)]
+    [ComImport()]
+    public class CListLikeFilterStringsClass : ITC_ListLikeFilterContent, CListLikeFilterStrings, ITC_ListItemsChanged_Event, ITC_ListLikeFilter, ITC_ItemsChanged_Event {
+        /// <summary>
+        /// Val is marshalled as a VARIANT, so any VARIANT-compatible value can be passed.
+        /// </summary>
+        public virtual extern bool IsDefault([In()] [MarshalAs(UnmanagedType.Struct)] object Val);
+        
+        public virtual extern void SetCurrentAsDefault();
+        
+        public virtual extern void ResetEmptyFilter2Default([In()] bool _val);
+        
+        public virtual extern void SetAvoidDead([In()] bool _val);
+    }
+}

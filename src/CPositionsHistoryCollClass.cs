@@ -1,0 +1,25 @@
+namespace ATCenterProxy.interop {
+    using System;
+    using System.Runtime.InteropServices;
+    
+    
+    /// <summary>
+    /// This is the CLSID used for creation. It shares ITC_OpenPositionList with CPositionsCollClass
+    /// but creates a different object.
+    /// </summary>
+    [Guid(@"CFEC8235-5BB2-45D8-AED6-DD25E925E05A")]
+    [ComSourceInterfaces("ATCenterProxy.interop.ITC_ListItemsChanged\0ATCenterProxy.interop.ITC_ItemsChanged\0\0")]
+    [ClassInterface(ClassInterfaceType.None)]
+    [ComImport()]
+    public class CPositionsHistoryCollClass : ITC_OpenPositionList, CPositionsHistoryColl, ITC_ListItemsChanged_Event, ITC_PositionListFilter, ITC_Clearable, ITC_ItemContent, ITC_ItemsChanged_Event {
+        /// <summary>
+        /// Apply and ApplySync come from ITC_PositionListFilter and are carried out by the COM
+        /// object.
+        /// </summary>
+        public virtual extern void Apply();
+        
+        public virtual extern void ApplySync();
+        
+        public virtual extern void Clear();
+    }
+}
