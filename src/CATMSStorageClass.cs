@@ -73,5 +73,7 @@ namespace ATCenterProxy.interop {
         public virtual extern void OnAACountChanged([In()] int _new_val);
         
         public virtual extern void OnAAStateChanged([In()] int _new_val);
+        
+        public virtual extern event ITC_ItemsChanged_OnItemChangedEventHandler OnItemChanged;
     }
 }

@@ -16,5 +16,9 @@ namespace ATCenterProxy.interop {
         /// This forwards to the COM object's ITC_Clearable member.
         /// </summary>
         public virtual extern void Clear();
+        
+        public virtual extern event ITC_ListItemsChanged_OnDataChangedEventHandler OnDataChanged;
+        
+        public virtual extern event ITC_ItemsChanged_OnItemChangedEventHandler OnItemChanged;
     }
 }

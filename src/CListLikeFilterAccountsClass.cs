@@ -21,5 +21,9 @@ namespace ATCenterProxy.interop {
         public virtual extern void ResetEmptyFilter2Default([In()] bool _val);
         
         public virtual extern void SetAvoidDead([In()] bool _val);
+        
+        public virtual extern event ITC_ListItemsChanged_OnDataChangedEventHandler OnDataChanged;
+        
+        public virtual extern event ITC_ItemsChanged_OnItemChangedEventHandler OnItemChanged;
     }
 }

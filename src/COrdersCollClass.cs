@@ -20,5 +20,9 @@ namespace ATCenterProxy.interop {
         public virtual extern void Apply();
         
         public virtual extern void ApplySync();
+        
+        public virtual extern event ITC_ListItemsChanged_OnDataChangedEventHandler OnDataChanged;
+        
+        public virtual extern event ITC_ItemsChanged_OnItemChangedEventHandler OnItemChanged;
     }
 }

@@ -21,5 +21,9 @@ namespace ATCenterProxy.interop {
         public virtual extern void ApplySync();
         
         public virtual extern void Clear();
+        
+        public virtual extern event ITC_ListItemsChanged_OnDataChangedEventHandler OnDataChanged;
+        
+        public virtual extern event ITC_ItemsChanged_OnItemChangedEventHandler OnItemChanged;
     }
 }

@@ -1,0 +1,6 @@
+namespace ATCenterProxy.interop
+{
+    public struct ATM_Quantity
+    {
+    }
+}

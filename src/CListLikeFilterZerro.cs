@@ -1,0 +1,9 @@
+namespace ATCenterProxy.interop
+{
+    using System.Runtime.InteropServices;
+
+    [ComImport, Guid("53A49783-8621-4881-A93D-F4E069E70CAB"), CoClass(typeof(CListLikeFilterZerroClass))]
+    public interface CListLikeFilterZerro : ITC_ListLikeFilterContent, ITC_ListItemsChanged_Event
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ATCenterProxy.interop
+{
+    using System.Runtime.InteropServices;
+
+    [ComImport, Guid("A01B5E01-356D-414A-9F72-5D46F26D7832"), CoClass(typeof(COrdersCollClass))]
+    public interface COrdersColl : ITC_OrderList, ITC_ListItemsChanged_Event
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ATCenterProxy.interop
+{
+    using System.Runtime.InteropServices;
+
+    [ComImport, Guid("8A63DF28-4F14-4295-929D-842EC45A1DF8"), TypeLibType((short) 0x1040)]
+    public interface CmdBase : ITC_Command
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace ATCenterProxy.interop
+{
+    public enum EATM_OffsetType
+    {
+    }
+}

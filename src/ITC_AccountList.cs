@@ -1,0 +1,9 @@
+namespace ATCenterProxy.interop
+{
+    using System.Runtime.InteropServices;
+
+    [ComImport, Guid("B86CAC80-C40F-4D7F-BC3F-9DE7C3F5C294"), TypeLibType((short) 0x1040)]
+    public interface ITC_AccountList
+    {
+    }
+}

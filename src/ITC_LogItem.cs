@@ -1,0 +1,9 @@
+namespace ATCenterProxy.interop
+{
+    using System.Runtime.InteropServices;
+
+    [ComImport, Guid("FB2BF726-8969-4E7F-9FB5-E4EB797855C6"), TypeLibType((short) 0x1040)]
+    public interface ITC_LogItem
+    {
+    }
+}

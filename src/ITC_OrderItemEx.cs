@@ -1,0 +1,9 @@
+namespace ATCenterProxy.interop
+{
+    using System.Runtime.InteropServices;
+
+    [ComImport, Guid("0703280E-7224-4DF0-A10D-28BA8DD89EAA"), TypeLibType((short) 0x1040)]
+    public interface ITC_OrderItemEx
+    {
+    }
+}

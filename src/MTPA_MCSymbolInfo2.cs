@@ -1,0 +1,6 @@
+namespace ATCenterProxy.interop
+{
+    public struct MTPA_MCSymbolInfo2
+    {
+    }
+}

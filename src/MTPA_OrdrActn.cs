@@ -1,0 +1,6 @@
+namespace ATCenterProxy.interop
+{
+    public enum MTPA_OrdrActn
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace ATCenterProxy.interop
+{
+    public struct MTPA_SOrder3
+    {
+    }
+}
