@@ -1,5 +1,6 @@
 namespace ATCenterProxy.interop {
     using System;
+    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     
     
@@ -15,6 +16,7 @@ namespace ATCenterProxy.interop {
         /// <summary>
         /// This forwards to the COM object's ITC_Clearable member.
         /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Clear();
         
         public virtual extern event ITC_ListItemsChanged_OnDataChangedEventHandler OnDataChanged;

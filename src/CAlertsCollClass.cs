@@ -1,5 +1,6 @@
 namespace ATCenterProxy.interop {
     using System;
+    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     
     
@@ -11,13 +12,16 @@ namespace ATCenterProxy.interop {
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
     public class CAlertsCollClass : ITC_AlertList, CAlertsColl, ITC_ListItemsChanged_Event, ITC_Clearable, ITC_ItemContent, ITC_AlertListFilter, ITC_ItemsChanged_Event {
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Clear();
         
         /// <summary>
         /// Apply and ApplySync come from ITC_AlertListFilter and are carried out by the COM object.
         /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Apply();
         
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ApplySync();
         
         public virtual extern event ITC_ListItemsChanged_OnDataChangedEventHandler OnDataChanged;

@@ -1,5 +1,6 @@
 namespace ATCenterProxy.interop {
     using System;
+    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     
     
@@ -15,12 +16,16 @@ namespace ATCenterProxy.interop {
         /// <summary>
         /// Val is marshalled as a VARIANT, so any VARIANT-compatible value can be passed.
         /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool IsDefault([In()] [MarshalAs(UnmanagedType.Struct)] object Val);
         
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetCurrentAsDefault();
         
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ResetEmptyFilter2Default([In()] bool _val);
         
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetAvoidDead([In()] bool _val);
         
         public virtual extern event ITC_ListItemsChanged_OnDataChangedEventHandler OnDataChanged;

@@ -1,5 +1,6 @@
 namespace ATCenterProxy.interop {
     using System;
+    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     
     
@@ -18,28 +19,34 @@ namespace ATCenterProxy.interop {
         /// </summary>
         [DispId(3)]
         [return: MarshalAs(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string get_Symbol([In()] int index);
         
         [DispId(4)]
         [return: MarshalAs(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string get_Broker([In()] int index);
         
         [DispId(5)]
         [return: MarshalAs(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string get_Message([In()] int index);
         
         /// <summary>
         /// The category returns as the ETM_MessageCategory enum, not a string.
         /// </summary>
         [DispId(6)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern ETM_MessageCategory get_Category([In()] int index);
         
         [DispId(7)]
         [return: MarshalAs(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string get_Source([In()] int index);
         
         [DispId(8)]
         [return: MarshalAs(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string get_BrokerSymbol([In()] int index);
         
         /// <summary>
@@ -48,15 +55,19 @@ namespace ATCenterProxy.interop {
         /// </summary>
         [DispId(10)]
         [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern ITC_LogItem get_Item([In()] int index);
         
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Clear();
         
         /// <summary>
         /// Apply and ApplySync come from ITC_LogListFilter and are carried out by the COM object.
         /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Apply();
         
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ApplySync();
         
         public virtual extern event ITC_ListItemsChanged_OnDataChangedEventHandler OnDataChanged;

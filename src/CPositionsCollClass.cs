@@ -1,5 +1,6 @@
 namespace ATCenterProxy.interop {
     using System;
+    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     
     
@@ -16,10 +17,13 @@ namespace ATCenterProxy.interop {
         /// Apply and ApplySync come from ITC_PositionListFilter and are carried out by the COM
         /// object.
         /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Apply();
         
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ApplySync();
         
+        [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Clear();
         
         public virtual extern event ITC_ListItemsChanged_OnDataChangedEventHandler OnDataChanged;
