@@ -8,7 +8,7 @@ namespace ATCenterProxy.interop
     /// Legs of a trailing strategy, read-only from .NET; the profit target and stop loss come back
     /// as separate COM objects with different interfaces.
     /// </summary>
-    [ComImport, Guid("FF9244C1-DEB2-4F0A-8D4D-052CD3739D0A"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("FF9244C1-DEB2-4F0A-8D4D-052CD3739D0A"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ITC_ATMStrategyTrailingsLegs
     {
         [DispId(1)]

@@ -8,7 +8,7 @@ namespace ATCenterProxy.interop
     /// Entry points for placing orders and attaching strategies; each call crosses into the
     /// platform through its DispId.
     /// </summary>
-    [ComImport, Guid("410F6A18-D711-4C69-BF78-C18B07846D4E"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("410F6A18-D711-4C69-BF78-C18B07846D4E"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ITC_ATMTrading
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]

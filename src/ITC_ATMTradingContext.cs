@@ -7,7 +7,7 @@ namespace ATCenterProxy.interop
     /// <summary>
     /// Getter and setter share DispId 3, so COM treats them as one property.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1040), Guid("A39D5107-3E37-4259-B648-3ED841E58E34")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("A39D5107-3E37-4259-B648-3ED841E58E34")]
     public interface ITC_ATMTradingContext
     {
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(3)]

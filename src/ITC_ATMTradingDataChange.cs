@@ -8,7 +8,7 @@ namespace ATCenterProxy.interop
     /// Dispatch-only callback interface: members carry no DispId attributes, so they bind by name
     /// and must keep these names.
     /// </summary>
-    [ComImport, TypeLibType(0x100), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("7A6093F1-4323-447D-AA85-A5170FB896F5")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("7A6093F1-4323-447D-AA85-A5170FB896F5")]
     public interface ITC_ATMTradingDataChange
     {
         /// <summary>

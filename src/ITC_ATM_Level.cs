@@ -7,7 +7,7 @@ namespace ATCenterProxy.interop
     /// <summary>
     /// An editable profit or stop level; Offset and Price are both writable.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1040), Guid("EEE67916-1F68-41D3-8E43-0C192F137F42")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("EEE67916-1F68-41D3-8E43-0C192F137F42")]
     public interface ITC_ATM_Level
     {
         [DispId(1)]

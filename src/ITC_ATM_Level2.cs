@@ -7,7 +7,7 @@ namespace ATCenterProxy.interop
     /// <summary>
     /// A level that may or may not have placed an order yet.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1040), Guid("0E33EB80-1493-4B4A-B069-2955F127CA51")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("0E33EB80-1493-4B4A-B069-2955F127CA51")]
     public interface ITC_ATM_Level2
     {
         [DispId(1)]

@@ -8,7 +8,7 @@ namespace ATCenterProxy.interop
     /// Account snapshot; every numeric field is a VARIANT, so callers must convert each one and
     /// cope with an empty value.
     /// </summary>
-    [Guid("521126E0-B6E1-46CB-9856-34B84BB35E9A"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("521126E0-B6E1-46CB-9856-34B84BB35E9A"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ITC_AccountItem
     {
         [DispId(1)]

@@ -7,7 +7,7 @@ namespace ATCenterProxy.interop
     /// <summary>
     /// Core alert fields; symbol and resolution are on ITC_AlertItem2.
     /// </summary>
-    [Guid("4F088ADD-70D7-4FF8-9D95-383332D4384A"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("4F088ADD-70D7-4FF8-9D95-383332D4384A"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ITC_AlertItem
     {
         /// <summary>

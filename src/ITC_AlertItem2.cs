@@ -4,7 +4,7 @@ namespace ATCenterProxy.interop
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("01F88922-8778-4C2B-8B97-D43008BEBFC3")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("01F88922-8778-4C2B-8B97-D43008BEBFC3")]
     public interface ITC_AlertItem2
     {
         [DispId(1)]

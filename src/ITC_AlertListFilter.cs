@@ -4,7 +4,7 @@ namespace ATCenterProxy.interop
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [TypeLibType((short) 0x1040), ComImport, Guid("93F13F4D-74E5-4F2B-8C34-9FFD267B8D7E")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport, Guid("93F13F4D-74E5-4F2B-8C34-9FFD267B8D7E")]
     public interface ITC_AlertListFilter
     {
         /// <summary>

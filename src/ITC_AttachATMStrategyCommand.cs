@@ -4,7 +4,7 @@ namespace ATCenterProxy.interop
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("81C65557-853F-480D-B982-832AA7421601")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("81C65557-853F-480D-B982-832AA7421601")]
     public interface ITC_AttachATMStrategyCommand
     {
         /// <summary>

@@ -4,7 +4,7 @@ namespace ATCenterProxy.interop
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("5F1BC38C-922F-4E26-9E4A-2466F5C7708B")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("5F1BC38C-922F-4E26-9E4A-2466F5C7708B")]
     public interface ITC_Clearable
     {
         /// <summary>

@@ -4,7 +4,7 @@ namespace ATCenterProxy.interop
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [TypeLibType((short) 0x1040), Guid("8A63DF28-4F14-4295-929D-842EC45A1DF8"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("8A63DF28-4F14-4295-929D-842EC45A1DF8"), ComImport]
     public interface ITC_Command
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace ATCenterProxy.interop
     /// Dispatch-only notice carrying no data; the listener must query the command again to learn
     /// what changed.
     /// </summary>
-    [ComImport, Guid("5FC368B8-10C8-47ED-9803-1B52B90841F4"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(0x100)]
+    [ComImport, Guid("5FC368B8-10C8-47ED-9803-1B52B90841F4"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FOleAutomation)]
     public interface ITC_CommandChanged
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -4,7 +4,7 @@ namespace ATCenterProxy.interop
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [TypeLibType((short) 0x1040), Guid("E034E1B5-765D-4B3D-8A1F-28EEB0E0DC33"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("E034E1B5-765D-4B3D-8A1F-28EEB0E0DC33"), ComImport]
     public interface ITC_CommandsFactory
     {
         /// <summary>

@@ -4,7 +4,7 @@ namespace ATCenterProxy.interop
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [TypeLibType((short) 0x1040), Guid("452A1641-1FF5-4450-9AB0-600324D4AF74"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("452A1641-1FF5-4450-9AB0-600324D4AF74"), ComImport]
     public interface ITC_DateIntervalFilter
     {
         /// <summary>

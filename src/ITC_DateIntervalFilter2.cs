@@ -4,7 +4,7 @@ namespace ATCenterProxy.interop
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("7D3405A4-3023-4AF3-A707-C0329726F3D4")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("7D3405A4-3023-4AF3-A707-C0329726F3D4")]
     public interface ITC_DateIntervalFilter2
     {
         /// <summary>

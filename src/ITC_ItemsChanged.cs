@@ -4,7 +4,7 @@ namespace ATCenterProxy.interop
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("30B60B75-DF8F-4EA2-9DB7-22ED52296F70"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(0x100)]
+    [ComImport, Guid("30B60B75-DF8F-4EA2-9DB7-22ED52296F70"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FOleAutomation)]
     public interface ITC_ItemsChanged
     {
         /// <summary>

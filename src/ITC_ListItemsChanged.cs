@@ -4,7 +4,7 @@ namespace ATCenterProxy.interop
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("3BBF5B63-AE61-4ADF-9E13-777F13261F41"), TypeLibType(0x100), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), ComImport]
+    [Guid("3BBF5B63-AE61-4ADF-9E13-777F13261F41"), TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), ComImport]
     public interface ITC_ListItemsChanged
     {
         /// <summary>

@@ -4,7 +4,7 @@ namespace ATCenterProxy.interop
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [TypeLibType((short) 0x1040), Guid("D9E2712D-1BC6-497F-AED4-6FB08047420B"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("D9E2712D-1BC6-497F-AED4-6FB08047420B"), ComImport]
     public interface ITC_ListLikeFilter
     {
         /// <summary>

@@ -3,7 +3,7 @@ namespace ATCenterProxy.interop
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("77F5E91F-1172-4830-91FE-77CDA954067F"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("77F5E91F-1172-4830-91FE-77CDA954067F"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ITC_LogList
     {
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(3)]

@@ -3,7 +3,7 @@ namespace ATCenterProxy.interop
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("5D36FD77-37C4-489F-B07B-50226CF27945"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("5D36FD77-37C4-489F-B07B-50226CF27945"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ITC_LogListFilter
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(10)]

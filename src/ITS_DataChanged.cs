@@ -3,7 +3,7 @@ namespace ATCenterProxy.interop
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("C320B349-0DDE-40AF-8883-CC19FE3ACB66"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(0x100)]
+    [ComImport, Guid("C320B349-0DDE-40AF-8883-CC19FE3ACB66"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FOleAutomation)]
     public interface ITS_DataChanged
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
