@@ -18,13 +18,13 @@ namespace ATCenterProxy.interop
         bool IsExecuted { [DispId(2), MethodImpl(MethodImplOptions.InternalCall)] get; }
 
         [DispId(3)]
-        ATCenterProxy.interop.ITC_ATM_Level ProfitTargetLevel { [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        ITC_ATM_Level ProfitTargetLevel { [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 
         /// <summary>
         /// Stop loss uses ITC_ATM_Level2, not ITC_ATM_Level, so it exposes an order rather than an
         /// editable price.
         /// </summary>
         [DispId(4)]
-        ATCenterProxy.interop.ITC_ATM_Level2 StopLossLevel { [MethodImpl(MethodImplOptions.InternalCall), DispId(4)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        ITC_ATM_Level2 StopLossLevel { [MethodImpl(MethodImplOptions.InternalCall), DispId(4)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 }

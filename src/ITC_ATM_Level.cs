@@ -11,7 +11,7 @@ namespace ATCenterProxy.interop
     public interface ITC_ATM_Level
     {
         [DispId(1)]
-        ATCenterProxy.interop.ATM_Offset Offset { [DispId(1), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        ATM_Offset Offset { [DispId(1), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
 
         /// <summary>
         /// Changes the offset's unit to the given type; read Offset again afterwards rather than
@@ -36,6 +36,6 @@ namespace ATCenterProxy.interop
         /// Read-only; the order side is fixed by the platform.
         /// </summary>
         [DispId(7)]
-        ATCenterProxy.interop.MTPA_OrdrActn Action { [DispId(7), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        MTPA_OrdrActn Action { [DispId(7), MethodImpl(MethodImplOptions.InternalCall)] get; }
     }
 }

@@ -17,13 +17,13 @@ namespace ATCenterProxy.interop
         /// Returned as a struct value, so changing it does not alter the platform's order.
         /// </summary>
         [DispId(2)]
-        ATCenterProxy.interop.MTPA_SOrder3 PotentialOrder { [DispId(2), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        MTPA_SOrder3 PotentialOrder { [DispId(2), MethodImpl(MethodImplOptions.InternalCall)] get; }
 
         /// <summary>
         /// Check IsReal before relying on this order item.
         /// </summary>
         [DispId(3)]
-        ATCenterProxy.interop.ITC_OrderItemEx RealOrder { [DispId(3), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        ITC_OrderItemEx RealOrder { [DispId(3), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 
         [DispId(4)]
         bool HaveContent { [DispId(4), MethodImpl(MethodImplOptions.InternalCall)] get; }

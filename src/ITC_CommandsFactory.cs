@@ -12,6 +12,6 @@ namespace ATCenterProxy.interop
         /// </summary>
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        ATCenterProxy.interop.CmdBase CreateCommand([In] ETM_Commands _id, [In, MarshalAs(UnmanagedType.Struct)] object _context);
+        CmdBase CreateCommand([In] ETM_Commands _id, [In, MarshalAs(UnmanagedType.Struct)] object _context);
     }
 }
