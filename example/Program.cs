@@ -5,7 +5,7 @@ namespace ATCenterProxy.Example
     using ATCenterProxy.Stubs;
 
     /// <summary>
-    /// Runs each job of the library as a caller does, against the stand-ins in stubs/, on input
+    /// Calls each part of the library as a caller does, against the stand-ins in stubs/, on input
     /// that it makes, and prints what the library gives back.
     /// </summary>
     internal static class Program
